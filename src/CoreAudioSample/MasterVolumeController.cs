@@ -14,9 +14,9 @@ public class MasterVolumeController
         defaultDevice = DevEnum.GetDefaultAudioEndpoint(EDataFlow.eRender, ERole.eMultimedia);
 
         uint stepCount = defaultDevice.AudioEndpointVolume.StepInformation.StepCount;
-        defaultDevice.AudioEndpointVolume.MasterVolumeLevel = defaultDevice.AudioEndpointVolume.VolumeRange.MindB;
-
         long volResult = (long)stepCount * (Convert.ToInt64(args[0])) / 100;
+
+        defaultDevice.AudioEndpointVolume.MasterVolumeLevel = defaultDevice.AudioEndpointVolume.VolumeRange.MindB;
 
         for (int i = 0; i < volResult; i++)
             {
