@@ -14,7 +14,7 @@ public class MasterVolumeController
         defaultDevice = DevEnum.GetDefaultAudioEndpoint(EDataFlow.eRender, ERole.eMultimedia);
 
         uint stepCount = defaultDevice.AudioEndpointVolume.StepInformation.StepCount;
-        long volResult = (long)stepCount * (Convert.ToInt64(args[0])) / 100;
+        long volResult = stepCount * Convert.ToInt64(args[0]) / 100;
 
         defaultDevice.AudioEndpointVolume.MasterVolumeLevel = defaultDevice.AudioEndpointVolume.VolumeRange.MindB;
 
